@@ -1,0 +1,182 @@
+namespace ElviTia
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security.Permissions;
+    
+    
+    [ComImport()]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [Guid("7C45B686-09EB-4E30-8F30-8DAA61BE7272")]
+    public class TorteTiaDimRadialClass : ITorteTiaDimRadial, TorteTiaDimRadial
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020004)]
+        public virtual extern bool SetProp([In()] [MarshalAs(UnmanagedType.BStr)] string pszName, [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaResbuf pVal);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020005)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TorteTiaResbuf GetProp([In()] [MarshalAs(UnmanagedType.BStr)] string pszName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030004)]
+        public virtual extern void Close();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030005)]
+        public virtual extern void Erase();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030006)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TorteTiaDictionary GetExtensionDictionary();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030008)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TorteTiaMcDbObject Clone();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6004000E)]
+        public virtual extern void Highlight([In()] bool isHighlight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6004000F)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Copy();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040010)]
+        public virtual extern void Move([In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint fromPoint, [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint toPoint);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040011)]
+        public virtual extern void Rotate([In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint basePoint, [In()] double dRotationAngle);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040012)]
+        public virtual extern void Mirror([In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint point1, [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint point2);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040013)]
+        public virtual extern void ScaleEntity([In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint basePoint, [In()] double dScaleFactor);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040014)]
+        public virtual extern void TransformBy([In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaMatrix3d transformationMatrix);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040015)]
+        public virtual extern void GetBoundingBox([MarshalAs(UnmanagedType.Interface)] out TorteTiaPoint minPoint, [MarshalAs(UnmanagedType.Interface)] out TorteTiaPoint maxPoint);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040016)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TorteTiaPoints GetBoundingBox2();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040017)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TorteTiaPoints IntersectWith([In()] [MarshalAs(UnmanagedType.IDispatch)] object pIntersectObject, [In()] [ComAliasName("ElviTia.MCAD_McExtendOption")] ElviTia.MCAD_McExtendOption exOption);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040018)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TorteTiaResbuf GetXData([In()] [MarshalAs(UnmanagedType.BStr)] string pAppName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040019)]
+        public virtual extern void SetXData([In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaResbuf pXData);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040020)]
+        public virtual extern void AssertWriteEnabled();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040021)]
+        public virtual extern bool GetxDataString([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem, [MarshalAs(UnmanagedType.BStr)] out string pRet);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040022)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetxDataString2([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040023)]
+        public virtual extern bool SetxDataString([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem, [In()] [MarshalAs(UnmanagedType.BStr)] string val);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040024)]
+        public virtual extern bool GetxDataDouble([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem, out double pRet);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040025)]
+        public virtual extern double GetxDataDouble2([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040026)]
+        public virtual extern bool SetxDataDouble([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem, [In()] double val);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040027)]
+        public virtual extern bool GetxDataLong([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem, out int pRet);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040028)]
+        public virtual extern int GetxDataLong2([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60040029)]
+        public virtual extern bool SetxDataLong([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, [In()] int lItem, [In()] int val);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6004002A)]
+        public virtual extern bool DeleteXData([In()] [MarshalAs(UnmanagedType.BStr)] string sAppName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6004002B)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern TorteTiaResbuf GetAllAppName();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60050018)]
+        public virtual extern int GetDimVarInt([In()] int iType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60050019)]
+        public virtual extern void SetDimVarInt([In()] int iType, [In()] int iValue);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6005001A)]
+        public virtual extern double GetDimVarDouble([In()] int iType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6005001B)]
+        public virtual extern void SetDimVarDouble([In()] int iType, [In()] double dValue);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6005001C)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetDimVarString([In()] int iType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6005001D)]
+        public virtual extern void SetDimVarString([In()] int iType, [In()] [MarshalAs(UnmanagedType.BStr)] string value);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6005001E)]
+        public virtual extern long GetDimVarObjectId([In()] int iType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6005001F)]
+        public virtual extern void SetDimVarObjectId([In()] int iType, [In()] long lId);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60050020)]
+        public virtual extern void RecomputeDimBlock([In()] bool forceUpdate);
+    }
+}

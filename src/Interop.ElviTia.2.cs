@@ -1,0 +1,321 @@
+namespace ElviTia
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// ITorteTiaDimRadial 接口
+    /// </summary>
+    [ComImport()]
+    [Guid("12F5AE90-11C2-465D-9D5B-13B3C9F1E1E5")]
+    [TypeLibType(4288)]
+    public interface ITorteTiaDimRadial : ITorteTiaDimension
+    {
+        [DispId(1610743812)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetProp(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string pszName,
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaResbuf pVal);
+        
+        [DispId(1610743813)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TorteTiaResbuf GetProp(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string pszName);
+        
+        /// <summary>
+        /// Close: 对象关闭接口
+        /// </summary>
+        [DispId(1610809348)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Close();
+        
+        /// <summary>
+        /// Erase: 对象擦除接口，擦除当前图形块
+        /// </summary>
+        [DispId(1610809349)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Erase();
+        
+        /// <summary>
+        /// GetExtensionDictionary: 获取扩展字典接口
+        /// </summary>
+        [DispId(1610809350)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TorteTiaDictionary GetExtensionDictionary();
+        
+        /// <summary>
+        /// Clone: 克隆对象,返回当前对象的克隆对象
+        ///
+        /// </summary>
+        [DispId(1610809352)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TorteTiaMcDbObject Clone();
+        
+        /// <summary>
+        /// 高亮显示
+        /// </summary>
+        [DispId(1610874894)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Highlight(
+            [In()] bool isHighlight);
+        
+        /// <summary>
+        /// 拷贝图元
+        /// </summary>
+        [DispId(1610874895)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Copy();
+        
+        /// <summary>
+        /// 移动图元
+        /// </summary>
+        [DispId(1610874896)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Move(
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint fromPoint, 
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint toPoint);
+        
+        /// <summary>
+        /// 旋转图元
+        /// </summary>
+        [DispId(1610874897)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Rotate(
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint basePoint, 
+            [In()] double dRotationAngle);
+        
+        /// <summary>
+        /// 镜像图元
+        /// </summary>
+        [DispId(1610874898)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Mirror(
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint point1, 
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint point2);
+        
+        /// <summary>
+        /// 图元比例缩放
+        /// </summary>
+        [DispId(1610874899)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ScaleEntity(
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaPoint basePoint, 
+            [In()] double dScaleFactor);
+        
+        /// <summary>
+        /// 变形矩阵
+        /// </summary>
+        [DispId(1610874900)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void TransformBy(
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaMatrix3d transformationMatrix);
+        
+        /// <summary>
+        /// 构造一个点集合（图元的包围盒）
+        /// </summary>
+        [DispId(1610874901)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetBoundingBox(
+            [Out()] [MarshalAs(UnmanagedType.Interface)] out TorteTiaPoint minPoint, 
+            [Out()] [MarshalAs(UnmanagedType.Interface)] out TorteTiaPoint maxPoint);
+        
+        /// <summary>
+        /// 构造一个点集合（图元的包围盒）
+        /// </summary>
+        [DispId(1610874902)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TorteTiaPoints GetBoundingBox2();
+        
+        /// <summary>
+        /// 相交测试
+        /// </summary>
+        [DispId(1610874903)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TorteTiaPoints IntersectWith(
+            [In()] [MarshalAs(UnmanagedType.IDispatch)] object pIntersectObject, 
+            [In()] [ComAliasName("ElviTia.MCAD_McExtendOption")] MCAD_McExtendOption exOption);
+        
+        /// <summary>
+        /// 获得扩展数据
+        /// </summary>
+        [DispId(1610874904)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TorteTiaResbuf GetXData(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string pAppName);
+        
+        /// <summary>
+        /// 设置扩展数据
+        /// </summary>
+        [DispId(1610874905)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetXData(
+            [In()] [MarshalAs(UnmanagedType.Interface)] TorteTiaResbuf pXData);
+        
+        /// <summary>
+        /// 检查写条件
+        /// </summary>
+        [DispId(1610874912)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void AssertWriteEnabled();
+        
+        /// <summary>
+        /// 后台绘图字符串形式取扩展数据
+        /// </summary>
+        [DispId(1610874913)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetxDataString(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem, 
+            [Out()] [MarshalAs(UnmanagedType.BStr)] out string pRet);
+        
+        /// <summary>
+        /// 后台绘图字符串形式取扩展数据
+        /// </summary>
+        [DispId(1610874914)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetxDataString2(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem);
+        
+        /// <summary>
+        /// 后台绘图字符串形式设扩展数据
+        /// </summary>
+        [DispId(1610874915)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetxDataString(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem, 
+            [In()] [MarshalAs(UnmanagedType.BStr)] string val);
+        
+        /// <summary>
+        /// 后台绘图浮点数形式取扩展数据
+        /// </summary>
+        [DispId(1610874916)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetxDataDouble(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem, 
+            [Out()] out double pRet);
+        
+        /// <summary>
+        /// 后台绘图浮点数形式取扩展数据
+        /// </summary>
+        [DispId(1610874917)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetxDataDouble2(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem);
+        
+        /// <summary>
+        /// 后台绘图浮点数形式设扩展数据
+        /// </summary>
+        [DispId(1610874918)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetxDataDouble(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem, 
+            [In()] double val);
+        
+        /// <summary>
+        /// 后台绘图整数形式取扩展数据
+        /// </summary>
+        [DispId(1610874919)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool GetxDataLong(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem, 
+            [Out()] out int pRet);
+        
+        /// <summary>
+        /// 后台绘图整数形式取扩展数据
+        /// </summary>
+        [DispId(1610874920)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetxDataLong2(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem);
+        
+        /// <summary>
+        /// 后台绘图整数形式设扩展数据
+        /// </summary>
+        [DispId(1610874921)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool SetxDataLong(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName, 
+            [In()] int lItem, 
+            [In()] int val);
+        
+        /// <summary>
+        /// 后台绘图删除扩展数据
+        /// </summary>
+        [DispId(1610874922)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool DeleteXData(
+            [In()] [MarshalAs(UnmanagedType.BStr)] string sAppName);
+        
+        [DispId(1610874923)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TorteTiaResbuf GetAllAppName();
+        
+        [DispId(1610940440)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int GetDimVarInt(
+            [In()] int iType);
+        
+        [DispId(1610940441)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetDimVarInt(
+            [In()] int iType, 
+            [In()] int iValue);
+        
+        [DispId(1610940442)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetDimVarDouble(
+            [In()] int iType);
+        
+        [DispId(1610940443)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetDimVarDouble(
+            [In()] int iType, 
+            [In()] double dValue);
+        
+        [DispId(1610940444)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetDimVarString(
+            [In()] int iType);
+        
+        [DispId(1610940445)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetDimVarString(
+            [In()] int iType, 
+            [In()] [MarshalAs(UnmanagedType.BStr)] string value);
+        
+        [DispId(1610940446)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        long GetDimVarObjectId(
+            [In()] int iType);
+        
+        [DispId(1610940447)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SetDimVarObjectId(
+            [In()] int iType, 
+            [In()] long lId);
+        
+        [DispId(1610940448)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void RecomputeDimBlock(
+            [In()] bool forceUpdate);
+    }
+}
