@@ -1051,5 +1051,36 @@ namespace ElviTia
         [DispId(269)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object Cal([MarshalAs(UnmanagedType.BStr)] string pszFunName);
+
+        public virtual extern event _DTorteTiaXEvents_ImplementCommandEventEventHandler ImplementCommandEvent;
+        public virtual extern event _DTorteTiaXEvents_InputPointToolTipEventEventHandler InputPointToolTipEvent;
+        public virtual extern event _DTorteTiaXEvents_MouseEventEventHandler MouseEvent;
+        public virtual extern event _DTorteTiaXEvents_CustomEventEventHandler CustomEvent;
+        public virtual extern event _DTorteTiaXEvents_DynWorldDrawEventHandler DynWorldDraw;
+        public virtual extern event _DTorteTiaXEvents_CustomEntity_ExplodeEventHandler CustomEntity_Explode;
+        public virtual extern event _DTorteTiaXEvents_CustomEntity_getGeomExtentsEventHandler CustomEntity_getGeomExtents;
+        public virtual extern event _DTorteTiaXEvents_CustomEntity_getGripPointsEventHandler CustomEntity_getGripPoints;
+        public virtual extern event _DTorteTiaXEvents_CustomEntity_getOsnapPointsEventHandler CustomEntity_getOsnapPoints;
+        public virtual extern event _DTorteTiaXEvents_CustomEntity_moveGripPointsAtEventHandler CustomEntity_moveGripPointsAt;
+        public virtual extern event _DTorteTiaXEvents_CustomEntity_transformByEventHandler CustomEntity_transformBy;
+        public virtual extern event _DTorteTiaXEvents_CommandEndedEventHandler CommandEnded;
+        public virtual extern event _DTorteTiaXEvents_CommandWillStartEventHandler CommandWillStart;
+        public virtual extern event _DTorteTiaXEvents_MxKeyDownEventHandler MxKeyDown;
+        public virtual extern event _DTorteTiaXEvents_MxKeyUpEventHandler MxKeyUp;
+        public virtual extern event _DTorteTiaXEvents_InitCompleteEventHandler InitComplete;
+        public virtual extern event _DTorteTiaXEvents_ObjectGripEditEventHandler ObjectGripEdit;
+        public virtual extern event _DTorteTiaXEvents_ObjectModifyedEventHandler ObjectModifyed;
+        public virtual extern event _DTorteTiaXEvents_OpenFileCompleteEventHandler OpenFileComplete;
+        public virtual extern event _DTorteTiaXEvents_SelectModifiedEventHandler SelectModified;
+        public virtual extern event _DTorteTiaXEvents_SetProgressBarEventHandler SetProgressBar;
+        public virtual extern event _DTorteTiaXEvents_SetTipCoordEventHandler SetTipCoord;
+        public virtual extern event _DTorteTiaXEvents_SysVarChangedEventHandler SysVarChanged;
+        public virtual extern event _DTorteTiaXEvents_HyperlinkClickEventHandler HyperlinkClick;
+        public virtual extern event _DTorteTiaXEvents_CEExplodeEventHandler CEExplode;
+        public virtual extern event _DTorteTiaXEvents_CEgetGeomExtentsEventHandler CEgetGeomExtents;
+        public virtual extern event _DTorteTiaXEvents_GEgetGripPointsEventHandler GEgetGripPoints;
+        public virtual extern event _DTorteTiaXEvents_CEgetOsnapPointsEventHandler CEgetOsnapPoints;
+        public virtual extern event _DTorteTiaXEvents_CEmoveGripPointsAtEventHandler CEmoveGripPointsAt;
+        public virtual extern event _DTorteTiaXEvents_CEtransformByEventHandler CEtransformBy;
     }
 }

@@ -1,0 +1,40 @@
+using System.Runtime.InteropServices;
+
+namespace ElviTia
+{
+	[ComEventInterface(typeof(_DTorteTiaXEvents), typeof(_DTorteTiaXEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _DTorteTiaXEvents_Event
+	{
+		event _DTorteTiaXEvents_ImplementCommandEventEventHandler ImplementCommandEvent;
+		event _DTorteTiaXEvents_InputPointToolTipEventEventHandler InputPointToolTipEvent;
+		event _DTorteTiaXEvents_MouseEventEventHandler MouseEvent;
+		event _DTorteTiaXEvents_CustomEventEventHandler CustomEvent;
+		event _DTorteTiaXEvents_DynWorldDrawEventHandler DynWorldDraw;
+		event _DTorteTiaXEvents_CustomEntity_ExplodeEventHandler CustomEntity_Explode;
+		event _DTorteTiaXEvents_CustomEntity_getGeomExtentsEventHandler CustomEntity_getGeomExtents;
+		event _DTorteTiaXEvents_CustomEntity_getGripPointsEventHandler CustomEntity_getGripPoints;
+		event _DTorteTiaXEvents_CustomEntity_getOsnapPointsEventHandler CustomEntity_getOsnapPoints;
+		event _DTorteTiaXEvents_CustomEntity_moveGripPointsAtEventHandler CustomEntity_moveGripPointsAt;
+		event _DTorteTiaXEvents_CustomEntity_transformByEventHandler CustomEntity_transformBy;
+		event _DTorteTiaXEvents_CommandEndedEventHandler CommandEnded;
+		event _DTorteTiaXEvents_CommandWillStartEventHandler CommandWillStart;
+		event _DTorteTiaXEvents_MxKeyDownEventHandler MxKeyDown;
+		event _DTorteTiaXEvents_MxKeyUpEventHandler MxKeyUp;
+		event _DTorteTiaXEvents_InitCompleteEventHandler InitComplete;
+		event _DTorteTiaXEvents_ObjectGripEditEventHandler ObjectGripEdit;
+		event _DTorteTiaXEvents_ObjectModifyedEventHandler ObjectModifyed;
+		event _DTorteTiaXEvents_OpenFileCompleteEventHandler OpenFileComplete;
+		event _DTorteTiaXEvents_SelectModifiedEventHandler SelectModified;
+		event _DTorteTiaXEvents_SetProgressBarEventHandler SetProgressBar;
+		event _DTorteTiaXEvents_SetTipCoordEventHandler SetTipCoord;
+		event _DTorteTiaXEvents_SysVarChangedEventHandler SysVarChanged;
+		event _DTorteTiaXEvents_HyperlinkClickEventHandler HyperlinkClick;
+		event _DTorteTiaXEvents_CEExplodeEventHandler CEExplode;
+		event _DTorteTiaXEvents_CEgetGeomExtentsEventHandler CEgetGeomExtents;
+		event _DTorteTiaXEvents_GEgetGripPointsEventHandler GEgetGripPoints;
+		event _DTorteTiaXEvents_CEgetOsnapPointsEventHandler CEgetOsnapPoints;
+		event _DTorteTiaXEvents_CEmoveGripPointsAtEventHandler CEmoveGripPointsAt;
+		event _DTorteTiaXEvents_CEtransformByEventHandler CEtransformBy;
+	}
+}
