@@ -20,7 +20,7 @@ namespace ElviTia.Tests
         {
             control.Events.MouseEvent += (int type, double x, double y, ref int ret) =>
             {
-                received.Add($"{type} {x} {y}");
+                received.Add(FormattableString.Invariant($"{type} {x} {y}"));
                 ret = 7;
             };
 
