@@ -45,7 +45,7 @@ namespace ElviTia
                 _DTorteTiaXEvents_SinkHelper helper = null;
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    helper = this.m_aEventSinkHelpers.Find(h => ((getDelegate(h) != null) && getDelegate(h).Equals(value)));
+                    helper = this.m_aEventSinkHelpers.Find(h => ((value != null) && value.Equals(getDelegate(h))));
                 }
                 if ((helper == null))
                 {
